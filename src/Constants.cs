@@ -73,8 +73,8 @@ namespace RTC_ECAT_Lib
     public struct TAG_SLAVE_DETAIL
     {
         /// <summary>
-        /// Set this field to the size of the structure before passing it in. With thirteen uints
-        /// and two ushorts that is 56 bytes.
+        /// Set this field to the size of the structure before passing it in. With fifteen uints
+        /// and two ushorts that is 64 bytes.
         /// </summary>
         public uint dwSize;              /* size of this structure */
 
